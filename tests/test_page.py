@@ -89,12 +89,11 @@ def test_save_checks_save_nothing():
     chosen = postback(session, page, __EVENTTARGET="ddlGO", ddlGO=go_id).text
     cases = [
         (page, "0", ("GO.pdf", b"%PDF-1.4\n"), "Please select GO No."),
-        (chosen, go_id, None, "Please select the GO file to upload."),
+        (chosen, go_id, ("", b""), "Please select the GO file to upload."),
         (chosen, go_id, ("GO.pdf.txt", b"%PDF-1.4\n"), "Only PDF file is allowed."),
     ]
     for html, chosen_go, upload, message in cases:
-        files = {"FileUploadGO": upload} if upload else {"FileUploadGO": ("", b"")}
-        answer = postback(session, html, files=files, ddlGO=chosen_go, btnSave="Save").text
+        answer = postback(session, html, files={"FileUploadGO": upload}, ddlGO=chosen_go, btnSave="Save").text
         assert "alert('%s');" % message in answer
     assert not os.path.exists(os.path.join(GOUPLOAD, go_id + ".pdf"))
     assert sql("select go_file from release_go where go_id = " + go_id) == ""

@@ -2934,7 +2934,7 @@ namespace ASP {
             #line hidden
             
             #line 16810 "J:\SVN_SARKARI\PMAY-HFA\trunk\PMAY-HFA\releaseulbgoupload.aspx"
-            @__ctrl.PopupButtonID = "ImageButton12";
+            @__ctrl.PopupButtonID = "ImageButton1";
             
             #line default
             #line hidden
